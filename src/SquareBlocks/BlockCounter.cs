@@ -1,4 +1,3 @@
-using SquareBlocks;
 using System;
 using System.Runtime.InteropServices;
 
